@@ -1,4 +1,4 @@
-using Ivi.Grpc.Session.V1;
+using NationalInstruments.Grpc.Device;
 using NationalInstruments.Grpc.NiRFmxSpecAn;
 using NationalInstruments.RFmx.InstrGrpc.Internal;
 using System;
