@@ -1,6 +1,6 @@
 // Stand-in for the NI gRPC Device Server, the host that drives the RF instrument: it is not rebuilt here.
 // It serves every method of nirfmxspecan_grpc.NiRFmxSpecAn, prints each request as one line
-// ("<method> <request as protobuf JSON>") and replies with that method's response from the --results file
+// ("<method> <request as protobuf JSON>") and replies with that method's response from the --results file, if given
 // (a JSON object keyed by method name, each value the response in protobuf JSON; a method it doesn't name gets status 0).
 using Google.Protobuf;
 using Google.Protobuf.Reflection;
@@ -14,7 +14,8 @@ builder.Configuration["Kestrel:EndpointDefaults:Protocols"] = "Http2";
 builder.Logging.AddFilter("Microsoft.AspNetCore", LogLevel.Warning);
 builder.Services.AddGrpc();
 builder.Services.AddSingleton<IServiceMethodProvider<NiRFmxSpecAnStandIn>>(new NiRFmxSpecAnMethods(
-    JsonSerializer.Deserialize<Dictionary<string, JsonElement>>(File.ReadAllText(builder.Configuration["results"]))));
+    builder.Configuration["results"] is string results
+        ? JsonSerializer.Deserialize<Dictionary<string, JsonElement>>(File.ReadAllText(results)) : new()));
 var app = builder.Build();
 app.MapGrpcService<NiRFmxSpecAnStandIn>();
 app.Run();
