@@ -4,7 +4,7 @@ using NationalInstruments.RFmx.InstrGrpc.Internal;
 using NationalInstruments.RFmx.SpecAnGrpc.Internal;
 using System;
 
-// Runs one configuration and the fetches of each SpecAn job against the NI gRPC Device Server (or its stand-in).
+// Runs one configuration and the fetches of each SpecAn measurement against the NI gRPC Device Server (or its stand-in).
 // Arguments: the server address and the session name.
 string address = args.Length > 0 ? args[0] : "http://localhost:31763";
 string sessionName = args.Length > 1 ? args[1] : "SpecAn";

@@ -7,10 +7,10 @@ using Xunit;
 namespace NationalInstruments.RFmx.SpecAnGrpc.Tests
 {
     /// <summary>
-    /// One test a job of shared/PLAN.md, each through RFmxSpecAnMXGrpcMethods against the stand-in server:
+    /// One test a measurement, each through RFmxSpecAnMXGrpcMethods against the stand-in server:
     /// what the stand-in received, and what the method returned from the results file.
     /// </summary>
-    public class SpecAnJobTests : IClassFixture<StandInServer>
+    public class RFmxSpecAnMXGrpcMethodsTests : IClassFixture<StandInServer>
     {
         private const string Selector = "signal::sig0";
         private const double Timeout = 10;
@@ -18,7 +18,7 @@ namespace NationalInstruments.RFmx.SpecAnGrpc.Tests
         private readonly StandInServer server;
         private readonly RFmxInstrMXGrpcSessionInfo session;
 
-        public SpecAnJobTests(StandInServer server)
+        public RFmxSpecAnMXGrpcMethodsTests(StandInServer server)
         {
             this.server = server;
             session = server.SessionInfo;
